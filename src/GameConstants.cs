@@ -1,0 +1,6 @@
+public class GameConstants
+{
+	public static string keyForLevel = "level";
+
+	public static int LevelCount = 1;
+}
