@@ -31,6 +31,7 @@ public class successScript : MonoBehaviour
 		if (num > 10)
 		{
 			num = 1;
+			GameConstants.LevelCount = 1;
 		}
 		PlayerPrefs.SetInt(GameConstants.keyForLevel, num);
 		// Writes to disk now rather than waiting for a normal quit.

@@ -30,7 +30,7 @@ public class GameTests
 	[Fact]
 	public void NextLevelWrapsAfterTen()
 	{
-		Assert.Equal(Enumerable.Range(1, 10).Select(n => "level " + n + ", LevelCount " + n).Append("level 1, LevelCount 10"), GameTests.Lines[6..17]);
+		Assert.Equal(Enumerable.Range(1, 10).Select(n => "level " + n + ", LevelCount " + n).Append("level 1, LevelCount 1"), GameTests.Lines[6..17]);
 	}
 
 	[Fact]
