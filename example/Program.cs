@@ -1,4 +1,4 @@
-// The start: plays the engine's part, and no more.
+// Plays the engine's part.
 using System;
 using UnityEngine;
 
